@@ -335,6 +335,20 @@ namespace Agilent.TorvaRex.UiControls
         #endregion
 
         /// <summary>
+        /// Centres each marker over the column that its bit's indicator takes in a row: the
+        /// indicators panel is split into eight equal columns, bit 7 in the leftmost and bit 0 in
+        /// the rightmost. Index 0 is the bit 0 marker and index 1 the bit 7 marker.
+        /// </summary>
+        private void CalculateLabelPositions()
+        {
+            int columnWidth = m_indicatorsPanel.Width / 8;
+            m_labelPositions[0] = new Point(7 * columnWidth + (columnWidth - m_bit0Label.Width) / 2,
+                (m_indicatorsPanel.Height - m_bit0Label.Height) / 2);
+            m_labelPositions[1] = new Point((columnWidth - m_bit7Label.Width) / 2,
+                (m_indicatorsPanel.Height - m_bit7Label.Height) / 2);
+        }
+
+        /// <summary>
         /// Positions the labels at the previously calculated positions.
         /// </summary>
         private void PositionLabels()

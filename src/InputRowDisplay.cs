@@ -259,6 +259,22 @@ namespace Agilent.TorvaRex.UiControls
 		}
 
 		/// <summary>
+		/// Lays the indicators out the way a byte is written, bit 7 at the left and bit 0 at the right:
+		/// the panel's width is split into eight equal columns, indicator i is centred in column 7 - i
+		/// and in the panel's height, shifted down by GroupBoxOffset into the group box's coordinates.
+		/// </summary>
+		private void CalculateIndicatorPositions()
+		{
+			int columnWidth = m_inputIndicatorsPanel.Width / NumberOfInputIndicators;
+			for(int i = 0; i < NumberOfInputIndicators; i++)
+			{
+				int column = NumberOfInputIndicators - 1 - i;
+				m_inputIndicatorPositions[i] = new Point(column * columnWidth + (columnWidth - m_inputIndicators[i].Width) / 2,
+					GroupBoxOffset + (m_inputIndicatorsPanel.Height - m_inputIndicators[i].Height) / 2);
+			}
+		}
+
+		/// <summary>
 		/// Positions the InputIndicators based on their calculated positions.
 		/// </summary>
 		private void PositionIndicators()

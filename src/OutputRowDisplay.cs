@@ -276,6 +276,24 @@ namespace Agilent.TorvaRex.UiControls
 			this.m_spacerPanel.Controls.Add(m_selectAllOutputIndicators);
 		}
 
+		/// <summary>
+		/// Bit 7 at the left and bit 0 at the right: indicator i is centred in column 7 - i of eight
+		/// equal columns across the panel and in its height, in the group box's coordinates. The
+		/// select-all indicator is centred in the spacer panel that holds it.
+		/// </summary>
+		private void CalculateIndicatorPositions()
+		{
+			int columnWidth = m_outputIndicatorsPanel.Width / NumberOfOutputIndicators;
+			for (int indicator = 0; indicator < NumberOfOutputIndicators; indicator++)
+			{
+				int column = NumberOfOutputIndicators - 1 - indicator;
+				m_outputIndicatorPositions[indicator] = new Point(column * columnWidth + (columnWidth - m_outputIndicators[indicator].Width) / 2,
+					GroupBoxOffset + (m_outputIndicatorsPanel.Height - m_outputIndicators[indicator].Height) / 2);
+			}
+			m_selectAllOutputIndicatorPositions = new Point((m_spacerPanel.Width - m_selectAllOutputIndicators.Width) / 2,
+				(m_spacerPanel.Height - m_selectAllOutputIndicators.Height) / 2);
+		}
+
 		private void PositionIndicators()
 		{
 			this.SuspendLayout();
