@@ -207,8 +207,8 @@ namespace Agilent.TorvaRex.UiControls
             {
                 InputRowDisplay inputRowDisplay = (InputRowDisplay) m_inputRowDisplays[i];
                 Controls.Remove(inputRowDisplay);
+                inputRowDisplay.Dispose();
             }
-            // The rows are only removed from Controls here, not disposed.
             m_inputRowDisplays.Clear();
         }
         #endregion

@@ -302,6 +302,7 @@ namespace Agilent.TorvaRex.UiControls
 
 				// Remove it from the control
 				this.Controls.Remove(outputRowDisplay);
+				outputRowDisplay.Dispose();
 			}
 
 			// Clear the behind the scenes representation of the OutputRowDisplays

@@ -100,7 +100,9 @@ namespace Agilent.TorvaRex.UiControls.Tests
 			Assert.True(Ui.Rows<InputRowDisplay>(display).TrueForAll(row => !row.Enabled));
 			Assert.False(display.InputDisplayRowEnabled);
 
+			List<InputRowDisplay> oldRows = Ui.Rows<InputRowDisplay>(display);
 			display.InputCount = 2;
+			Assert.True(oldRows.TrueForAll(row => row.IsDisposed));
 			Assert.Equal(new[] { "1", "2" }, Ui.Rows<InputRowDisplay>(display).ConvertAll(row => row.ChannelName));
 			AssertStacked(display, 0);
 			display.InputDisplayRowEnabled = true;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -131,7 +132,9 @@ namespace Agilent.TorvaRex.UiControls.Tests
 			Assert.True(Ui.Rows<OutputRowDisplay>(display).TrueForAll(row => !row.Enabled));
 			Assert.False(display.OutputDisplayRowEnabled);
 
+			List<OutputRowDisplay> oldRows = Ui.Rows<OutputRowDisplay>(display);
 			display.OutputCount = 2;
+			Assert.True(oldRows.TrueForAll(row => row.IsDisposed));
 			Assert.Equal(new[] { "1", "2" }, Ui.Rows<OutputRowDisplay>(display).ConvertAll(row => row.ChannelName));
 			Assert.Equal(0xFF, display[1]);
 			display.OutputCount = 0;
