@@ -302,7 +302,7 @@ namespace Agilent.TorvaRex.UiControls
 			// width and keeps each label's own height.
 			get{return this.m_highLabel.Size.Width;}
 			set{this.m_highLabel.Size = new System.Drawing.Size(value,this.m_highLabel.Size.Height);
-				this.m_lowLabel.Size =  new System.Drawing.Size(value,this.m_lowLabel.Size.Height);;}
+				this.m_lowLabel.Size =  new System.Drawing.Size(value,this.m_lowLabel.Size.Height);}
 		}	
 	}
 }

@@ -21,7 +21,7 @@ namespace Agilent.TorvaRex.UiControls
 		/// <summary>
 		/// This is the number of input indicators that will be displayed on the input row display.
 		/// </summary>
-		private static int NumberOfInputIndicators = (int)(8);
+		private static int NumberOfInputIndicators = 8;
 
 		#endregion
 
@@ -339,8 +339,7 @@ namespace Agilent.TorvaRex.UiControls
 			// The spacer is forced to twice the row height, so its width always follows the
 			// height. For a 32-pixel row the width is 64. Setting Size raises SizeChanged again,
 			// but the second pass sets the same value.
-			Size newSpacerPanelSize = new Size(m_spacerPanel.Size.Height*2, m_spacerPanel.Size.Height);
-			m_spacerPanel.Size = newSpacerPanelSize;
+			m_spacerPanel.Size = new Size(m_spacerPanel.Size.Height*2, m_spacerPanel.Size.Height);
 		}
 
 		/// <summary>

@@ -314,10 +314,10 @@ namespace Agilent.TorvaRex.UiControls
 
 		private void UpdateIndicators()
 		{
-			int vals = this.OutputValue;
+			int outputValue = this.OutputValue;
 			for (int indicator = 0; indicator < NumberOfOutputIndicators; indicator++)
 			{
-				if ((vals & (0x01 << indicator)) != 0)
+				if ((outputValue & (0x01 << indicator)) != 0)
 				{
 					m_outputIndicators[indicator].CurrentState = OutputIndicator.State.On;
 				}
@@ -355,10 +355,9 @@ namespace Agilent.TorvaRex.UiControls
 
 		private void m_spacerPanel_SizeChanged(object sender, System.EventArgs e)
 		{
-			Size newSize = new Size(this.m_spacerPanel.Size.Height*2,this.m_spacerPanel.Size.Height);
 			// Setting Size here raises SizeChanged again, but the second pass computes the same
 			// size, so it stops there.
-			m_spacerPanel.Size = newSize;
+			m_spacerPanel.Size = new Size(this.m_spacerPanel.Size.Height*2,this.m_spacerPanel.Size.Height);
 		}
 
 		private void m_outputValueTextBox_TextChanged(object sender, System.EventArgs e)
