@@ -14,8 +14,8 @@ namespace Agilent.TorvaRex.UiControls
         private int m_outputValue = 255;
         private OutputIndicator[] m_outputIndicators = null;
         private Point[] m_outputIndicatorPositions = null;
-        private System.Drawing.Point m_selectAllOutputIndicatorPositions;
-        private OutputIndicator m_selectAllOutputIndicators = null;
+        private System.Drawing.Point m_selectAllOutputIndicatorPosition;
+        private OutputIndicator m_selectAllOutputIndicator = null;
 		private System.Windows.Forms.GroupBox m_outputIndicatorsGroupBox = null;
 		private System.Windows.Forms.Label m_channelNumberLabel;
 		private System.Windows.Forms.Label m_hexPrefixLabel;
@@ -55,7 +55,7 @@ namespace Agilent.TorvaRex.UiControls
 			this.PositionIndicators();
 			this.UpdateIndicators();
 			this.UpdateTextBox();
-			this.UpdateSelectAllOutputIndicators();
+			this.UpdateSelectAllOutputIndicator();
 		}
 		#endregion
 
@@ -76,7 +76,7 @@ namespace Agilent.TorvaRex.UiControls
 				m_outputValue = value;
 				this.UpdateIndicators();
 				this.UpdateTextBox();
-				UpdateSelectAllOutputIndicators();
+				UpdateSelectAllOutputIndicator();
 			}
 		}
 
@@ -230,12 +230,12 @@ namespace Agilent.TorvaRex.UiControls
 				}
 			}
 			m_outputValue = newIndicatorValue;
-			UpdateSelectAllOutputIndicators();
+			UpdateSelectAllOutputIndicator();
 			UpdateTextBox();
 			FireEvent();
 		}
 
-		private void m_selectAllOutputIndicators_StateChanged(object sender, System.EventArgs eventArgs)
+		private void m_selectAllOutputIndicator_StateChanged(object sender, System.EventArgs eventArgs)
 		{
 			// Select-all toggles between full and empty: only 0xFF goes to 0, and any other value,
 			// even a partial one, goes to 0xFF.
@@ -269,11 +269,11 @@ namespace Agilent.TorvaRex.UiControls
 				m_outputIndicators[indicator].TabStop = false;
 				this.m_outputIndicatorsGroupBox.Controls.Add(m_outputIndicators[indicator]);
 			}
-			m_selectAllOutputIndicators = new OutputIndicator();
-			m_selectAllOutputIndicators.DockPadding.All = GroupBoxOffset;
-			m_selectAllOutputIndicators.Visible = true;
-			m_selectAllOutputIndicators.StateChanged += new System.EventHandler(this.m_selectAllOutputIndicators_StateChanged);
-			this.m_spacerPanel.Controls.Add(m_selectAllOutputIndicators);
+			m_selectAllOutputIndicator = new OutputIndicator();
+			m_selectAllOutputIndicator.DockPadding.All = GroupBoxOffset;
+			m_selectAllOutputIndicator.Visible = true;
+			m_selectAllOutputIndicator.StateChanged += new System.EventHandler(this.m_selectAllOutputIndicator_StateChanged);
+			this.m_spacerPanel.Controls.Add(m_selectAllOutputIndicator);
 		}
 
 		/// <summary>
@@ -290,8 +290,8 @@ namespace Agilent.TorvaRex.UiControls
 				m_outputIndicatorPositions[indicator] = new Point(column * columnWidth + (columnWidth - m_outputIndicators[indicator].Width) / 2,
 					GroupBoxOffset + (m_outputIndicatorsPanel.Height - m_outputIndicators[indicator].Height) / 2);
 			}
-			m_selectAllOutputIndicatorPositions = new Point((m_spacerPanel.Width - m_selectAllOutputIndicators.Width) / 2,
-				(m_spacerPanel.Height - m_selectAllOutputIndicators.Height) / 2);
+			m_selectAllOutputIndicatorPosition = new Point((m_spacerPanel.Width - m_selectAllOutputIndicator.Width) / 2,
+				(m_spacerPanel.Height - m_selectAllOutputIndicator.Height) / 2);
 		}
 
 		private void PositionIndicators()
@@ -301,14 +301,14 @@ namespace Agilent.TorvaRex.UiControls
 			{
 				m_outputIndicators[indicator].Location = m_outputIndicatorPositions[indicator];
 			}
-			m_selectAllOutputIndicators.Location = m_selectAllOutputIndicatorPositions;
+			m_selectAllOutputIndicator.Location = m_selectAllOutputIndicatorPosition;
 			this.ResumeLayout();
 		}
 
-		private void UpdateSelectAllOutputIndicators()
+		private void UpdateSelectAllOutputIndicator()
 		{
 			// Select-all shows On only when all eight bits are set.
-			m_selectAllOutputIndicators.CurrentState = (OutputValue == 0xff) ? 
+			m_selectAllOutputIndicator.CurrentState = (OutputValue == 0xff) ? 
 				OutputIndicator.State.On : OutputIndicator.State.Off;
 		}
 
@@ -370,7 +370,7 @@ namespace Agilent.TorvaRex.UiControls
 				{
 					m_outputValue = 0;
 					this.FireEvent();
-					UpdateSelectAllOutputIndicators();
+					UpdateSelectAllOutputIndicator();
 					UpdateIndicators();
 					return;
 				}
@@ -397,7 +397,7 @@ namespace Agilent.TorvaRex.UiControls
 						m_outputValue = newOutputValue;
 						this.FireEvent();
 					}
-					UpdateSelectAllOutputIndicators();
+					UpdateSelectAllOutputIndicator();
 					UpdateIndicators();
 				}
 			}

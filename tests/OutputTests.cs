@@ -36,7 +36,7 @@ namespace Agilent.TorvaRex.UiControls.Tests
 		{
 			OutputRowDisplay row = new OutputRowDisplay();
 			OutputIndicator[] indicators = Ui.Field<OutputIndicator[]>(row, "m_outputIndicators");
-			OutputIndicator selectAll = Ui.Field<OutputIndicator>(row, "m_selectAllOutputIndicators");
+			OutputIndicator selectAll = Ui.Field<OutputIndicator>(row, "m_selectAllOutputIndicator");
 			TextBox box = Ui.Field<TextBox>(row, "m_outputValueTextBox");
 			int raised = 0;
 			row.StateChanged += delegate { raised++; };
@@ -101,7 +101,7 @@ namespace Agilent.TorvaRex.UiControls.Tests
 			Panel spacer = Ui.Field<Panel>(row, "m_spacerPanel");
 			Panel panel = Ui.Field<Panel>(row, "m_outputIndicatorsPanel");
 			OutputIndicator[] indicators = Ui.Field<OutputIndicator[]>(row, "m_outputIndicators");
-			OutputIndicator selectAll = Ui.Field<OutputIndicator>(row, "m_selectAllOutputIndicators");
+			OutputIndicator selectAll = Ui.Field<OutputIndicator>(row, "m_selectAllOutputIndicator");
 
 			row.Width = 660;
 			int columnWidth = panel.Width / 8;
